@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class SetDeactiveOnStart : MonoBehaviour
+{
+	void Start ()
+    {
+        // Start runs once, so the object shows only until its first frame.
+        gameObject.SetActive(false);
+	}
+	
+}
