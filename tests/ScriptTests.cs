@@ -1,56 +1,35 @@
+using System;
+using System.IO;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
 public class ScriptTests
 {
-	static TeamNode StartTile(TeamDefinition team)
+	static string RunExample(params string[] args)
+	{
+		var output = new StringWriter();
+		Console.SetOut(output);
+		typeof(TeamNode).Assembly.EntryPoint.Invoke(null, [args]);
+		return output.ToString();
+	}
+
+	[Fact]
+	public void ExampleRunsEveryScript() => Assert.Equal("Lions: LIONS Goal:8  Offense:7  Defense:6\nshows logo stats\nshows name locked\n"
+		+ "scroll 0.2\nscroll 0.4\nscroll 0.6\nscroll 0.8\nscroll 0\nscroll 0.2\n"
+		+ "hud Vector3 { x = 0, y = 0, z = 0 } Vector3 { x = 1, y = 1, z = 1 } active False\n", RunExample("Lions", "8", "7", "6"));
+
+	[Fact]
+	public void TeamNodeKeepsDefaultsWithoutTeam() => Assert.StartsWith("Tile:  \nshows name logo stats locked\n", RunExample());
+
+	[Fact]
+	public void TeamNodeKeepsNameShownWithoutLogo()
 	{
 		var tile = new GameObject("Tile").AddComponent<TeamNode>();
-		tile.teamDefinition = team;
+		tile.teamDefinition = new TeamDefinition { nameTeam = "Bears" };
 		(tile.labelName, tile.logo, tile.stats, tile.locked) = (new GameObject("name").AddComponent<Text>(),
 			new GameObject("logo").AddComponent<Image>(), new GameObject("stats").AddComponent<Text>(), new GameObject("locked").AddComponent<Text>());
 		tile.gameObject.SendMessage("Start");
-		return tile;
-	}
-
-	[Fact]
-	public void TeamNodeShowsItsTeamAndSwitchesLock()
-	{
-		var tile = StartTile(new TeamDefinition { nameTeam = "Lions", logo = new Sprite(), goal = 8, offense = 7, defense = 6 });
-		Assert.Equal("Lions LIONS Goal:8  Offense:7  Defense:6", $"{tile.name} {tile.labelName.text} {tile.stats.text}");
-		Assert.False(tile.labelName.gameObject.activeSelf || tile.locked.gameObject.activeSelf);
-		tile.SetLocked(true);
-		Assert.False(tile.logo.gameObject.activeSelf || !tile.labelName.gameObject.activeSelf);
-	}
-
-	[Fact]
-	public void TeamNodeKeepsDefaultsWithoutTeamAndNameWithoutLogo()
-	{
-		Assert.True(StartTile(null).locked.gameObject.activeSelf);
-		Assert.True(StartTile(new TeamDefinition { nameTeam = "Bears" }).labelName.gameObject.activeSelf);
-	}
-
-	[Fact]
-	public void SlidingTextScrollsAndWraps()
-	{
-		var scroll = new GameObject("Ticker").AddComponent<ScrollRect>();
-		scroll.gameObject.AddComponent<SlidingText>();
-		Time.deltaTime = 1f;
-		scroll.gameObject.SendMessage("Update");
-		Assert.Equal(0.2f, scroll.horizontalNormalizedPosition);
-		for (var i = 0; i < 4; i++) scroll.gameObject.SendMessage("Update");
-		Assert.Equal(0f, scroll.horizontalNormalizedPosition);
-	}
-
-	[Fact]
-	public void HudGoesToOriginAtUnitScaleAndHidesOnStart()
-	{
-		var hud = new GameObject("Hud");
-		hud.transform.position = hud.transform.localScale = new Vector3(2f, 2f, 2f);
-		hud.AddComponent<SetHudScaleOnStart>();
-		hud.AddComponent<SetDeactiveOnStart>();
-		hud.SendMessage("Start");
-		Assert.Equal((new Vector3(0f, 0f, 0f), new Vector3(1f, 1f, 1f), false), (hud.transform.position, hud.transform.localScale, hud.activeSelf));
+		Assert.True(tile.labelName.gameObject.activeSelf);
 	}
 }
